@@ -10,7 +10,7 @@ namespace SchedSetOrderProcess.Tests
     public class ScreenTests
     {
         [Fact]
-        public void OpeningShowsANewParameterRowInTheBoundControls()
+        public void OpeningShowsANewParameterRowAndClosingDisposesTheTransaction()
         {
             using (Screen screen = new Screen())
             {
@@ -24,8 +24,11 @@ namespace SchedSetOrderProcess.Tests
                 Assert.Equal("Log File", screen.Find<EpiLabel>("lblLogFile").Text);
                 Assert.Equal(new[] { "Detail", "Sites" }, screen.Form.mainPanel1.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().Select(tab => tab.Text));
 
+                EpiCheckBox recurring = screen.Find<EpiCheckBox>("epiCheckBox2");
                 screen.Form.Close();
                 Assert.True(screen.Form.IsDisposed);
+                screen.Row["AgentSchedNum"] = 1L;
+                Assert.False(recurring.Enabled);
             }
         }
 

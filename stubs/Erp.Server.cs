@@ -129,7 +129,6 @@ namespace Erp.Adapters
                 row["LastRunTime"] = (int)runTime.TimeOfDay.TotalSeconds;
                 row["LastRunUserID"] = lastRun["UserID"];
             }
-            table.AcceptChanges();
             return true;
         }
 

@@ -395,17 +395,15 @@ namespace Ice.Lib.Framework
 
         public void RunDirect(string action) { adapterRunDirect(); }
 
-        public void SubmitToAgent()
-        {
-            DataRowView row = ReportParmsView.dataView[ReportParmsView.Row];
-            adapterSubmitToAgent((string)row["AgentID"], (long)row["AgentSchedNum"], (int)row["AgentTaskNum"]);
-            NotifyAll(NotifyType.Initialize, ReportParmsView);
-        }
+        public void SubmitToAgent() { AgentCommand(adapterSubmitToAgent); }
 
-        public void GetParamsFromAgent()
+        public void GetParamsFromAgent() { AgentCommand(adapterGetParamsFromAgent); }
+
+        /// <summary>Calls an agent hook with the row's agent ID, schedule and task number.</summary>
+        void AgentCommand(Action<string, long, int> hook)
         {
             DataRowView row = ReportParmsView.dataView[ReportParmsView.Row];
-            adapterGetParamsFromAgent((string)row["AgentID"], (long)row["AgentSchedNum"], (int)row["AgentTaskNum"]);
+            hook((string)row["AgentID"], (long)row["AgentSchedNum"], (int)row["AgentTaskNum"]);
             NotifyAll(NotifyType.Initialize, ReportParmsView);
         }
 

@@ -141,15 +141,15 @@ using Erp.Adapters;
             this.adapter.RunDirect();
         }
 
-        protected override void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             preSubmit();            
-            this.adapter.SubmitToAgent(agentID, angetSchedNum, agentTaskNum);
+            this.adapter.SubmitToAgent(agentID, agentSchedNum, agentTaskNum);
         }
 
-        protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            this.adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            this.adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
             // Agent parameters can hold a different site list, so the grid is rebuilt from them.
             if (ReportParmsView.dataView.Count > 0)
             {

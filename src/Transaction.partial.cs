@@ -81,13 +81,13 @@ using Erp.Adapters;
         void setupRowRules() 
         {
 
-            RowRule rdi = new RowRule("AgentSchedNum", RuleCondition.NotEquals, 0);
-            rdi.AddAction(RuleAction.AddControlSettings(this, "SchedSetOrderProcess.RecurringTask", SettingStyle.Editable));
-            ReportParmsView.AddRowRule(rdi);
+            RowRule recurringTaskRule = new RowRule("AgentSchedNum", RuleCondition.NotEquals, 0);
+            recurringTaskRule.AddAction(RuleAction.AddControlSettings(this, "SchedSetOrderProcess.RecurringTask", SettingStyle.Editable));
+            ReportParmsView.AddRowRule(recurringTaskRule);
 
-            RowRule note = new RowRule("AgentTaskNum", RuleCondition.GreaterThan, 0);
-            note.AddAction(RuleAction.AddControlSettings(this, "SchedSetOrderProcess.AgentSchedNum", SettingStyle.Editable));
-            ReportParmsView.AddRowRule(note);
+            RowRule agentSchedNumRule = new RowRule("AgentTaskNum", RuleCondition.GreaterThan, 0);
+            agentSchedNumRule.AddAction(RuleAction.AddControlSettings(this, "SchedSetOrderProcess.AgentSchedNum", SettingStyle.Editable));
+            ReportParmsView.AddRowRule(agentSchedNumRule);
 
             // The license is checked once, when the rule is built. The multi-job option is
             // editable only if Scheduling was licensed at that point.

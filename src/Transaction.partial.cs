@@ -177,18 +177,12 @@ using Erp.Adapters;
         {
             // Only the row counts are compared. If every site is listed and the grid has the same
             // number of rows, this returns true, whichever sites the grid holds.
-            bool bMore = false;
-            bool b = false;
-            PlantListDataSet ds = new PlantListDataSet(); 
+            bool morePages = false;
             SearchOptions opts = new SearchOptions(SearchMode.BPM);
             opts.PageSize = 0;
             opts.AbsolutePage = 0;
-            ds = (PlantListDataSet)this.plantAdapter.GetList(opts, out bMore);
-            if (ds.PlantList.Rows.Count == this.plantListView.dataView.Table.Rows.Count)
-            {
-                b = true;
-            }
-            return b;
+            PlantListDataSet ds = (PlantListDataSet)this.plantAdapter.GetList(opts, out morePages);
+            return ds.PlantList.Rows.Count == this.plantListView.dataView.Table.Rows.Count;
         }
 
         /// <summary>
@@ -198,12 +192,10 @@ using Erp.Adapters;
         /// </summary>
         private void preSubmit()
         {
-            string s = "";
-
-            s = Ice.Lib.Report.EpiReportFunctions.CreateList(this.dsPlantList.PlantList, "Plant"); 
+            string selectedPlants = Ice.Lib.Report.EpiReportFunctions.CreateList(this.dsPlantList.PlantList, "Plant");
 
             TranBeginEdit();
-            ReportParmsView.dataView[ReportParmsView.Row]["Plant"] = s;
+            ReportParmsView.dataView[ReportParmsView.Row]["Plant"] = selectedPlants;
             TranEndEdit(ReportParmsView.dataView[ReportParmsView.Row]);
 
         }
@@ -285,11 +277,8 @@ using Erp.Adapters;
 
         protected override bool adapterGetNewParameters()
         {
-            bool moreData = true;
             clearFilters();
-            moreData = this.adapter.GetNewParameters();
-            
-            return moreData;
+            return this.adapter.GetNewParameters();
         }
 
         #endregion
@@ -381,8 +370,7 @@ using Erp.Adapters;
         {
             // Sites are reloaded from the defaults before every view is refreshed, so the grid and
             // the fields match.
-            bool completionOk = false;
-            completionOk = adapter.GetDefaults();
+            bool completionOk = adapter.GetDefaults();
             if (ReportParmsView.dataView.Count > 0)
             {
                 loadParms();

@@ -205,7 +205,7 @@ using Erp.Adapters;
         #region Methods that call adapter
         private bool LookupPlant(bool showSearch, string tableID, string loadString)
         {
-            DataSet td;
+            DataSet foundPlants;
             bool found = false;
             bool setForm = false;
             string whereClause = "";
@@ -216,7 +216,7 @@ using Erp.Adapters;
                 // counts as success and leaves the list unchanged.
                 if ((!showSearch) && (tableID.Length == 0) && (loadString.Length == 0))
                 {
-                    return true;  //special case where selection is caceled from Detail Form
+                    return true;  //special case where selection is cancelled from Detail Form
                 }
                 if (!showSearch)
                 {
@@ -238,14 +238,14 @@ using Erp.Adapters;
                     }
                 }
 
-                td = Ice.UI.FormFunctions.SearchFunctions.listLookup(this, "PlantAdapter", out found, showSearch, whereClause, true);
+                foundPlants = Ice.UI.FormFunctions.SearchFunctions.listLookup(this, "PlantAdapter", out found, showSearch, whereClause, true);
                 if (found)
                 {
-                    if ((showSearch) | (setForm))
+                    if (showSearch || setForm)
                     {
                         TranBeginEdit();
                         dsPlantList.Clear();
-                        dsPlantList.Merge(td, true, MissingSchemaAction.Ignore);
+                        dsPlantList.Merge(foundPlants, true, MissingSchemaAction.Ignore);
                         TranEndEdit(plantListView.dataView[plantListView.dataView.Count - 1]);
                         plantListView.Notify(new EpiNotifyArgs(this, plantListView.dataView.Count - 1, EpiTransaction.NotifyType.Initialize));
                         ReportParmsView.Notify(new EpiNotifyArgs(this, ReportParmsView.Row, ReportParmsView.Column));
@@ -255,11 +255,11 @@ using Erp.Adapters;
                         TranBeginEdit();
                         // Copies every shared column except the primary key, so the current row
                         // keeps its site ID and takes the looked-up values.
-                        foreach (DataColumn dc in td.Tables[0].Columns)
+                        foreach (DataColumn dc in foundPlants.Tables[0].Columns)
                         {
                             if (dsPlantList.PlantList.Columns.Contains(dc.ColumnName) && dc.ColumnName != dsPlantList.PlantList.PrimaryKey[0].ColumnName)
                             {
-                                plantListView.dataView[plantListView.Row][dc.ColumnName] = td.Tables[0].Rows[0][dc.ColumnName];
+                                plantListView.dataView[plantListView.Row][dc.ColumnName] = foundPlants.Tables[0].Rows[0][dc.ColumnName];
                             }
                         }
                         TranEndEdit(plantListView.dataView[plantListView.Row]);
@@ -329,7 +329,7 @@ using Erp.Adapters;
          /// </summary>
          public void loadParms()
          { 
-           // Clear any existing filters to prevent any unexpected resutls
+           // Clear any existing filters to prevent any unexpected results
             clearFilters();
 
             // Filter Plants
